@@ -1,0 +1,17 @@
+using System.ComponentModel.DataAnnotations;
+
+using ZettaVision.CloudCore.Domain.Models;
+
+namespace Bratalor.Stripe.Domain.CustomerBalanceTransaction.Queries
+{
+    /// <summary>
+    /// Balance transactions are listed per customer, so CustomerId is required.
+    /// </summary>
+    public class CustomerBalanceTransactionGetAllQuery
+    {
+        [Required]
+        public string CustomerId { get; set; }
+        public string EndingBefore { get; set; }
+        public PageParametersModel PageParameters { get; set; }
+    }
+}

@@ -1,0 +1,34 @@
+using Bratalor.Stripe.Domain.Plan.Models;
+using ZettaVision.CloudCore.Domain.Models;
+
+namespace Bratalor.Stripe.Domain.Plan.Queries
+{
+    /// <summary>
+    /// Returns a list of your plans.
+    /// </summary>
+    public class PlanGetAllQuery
+    {
+        /// <summary>
+        /// Only return plans that are active or inactive (e.g., pass false to list all inactive plans).
+        /// </summary>
+        public bool? Active { get; set; }
+
+        /// <summary>
+        /// Only return plans for the given product.
+        /// </summary>
+        public string ProductId { get; set; }
+
+        /// <summary>
+        /// A cursor for use in pagination. ending_before is an object ID that defines your place in the list. For
+        /// instance, if you make a list request and receive 100 objects, starting with obj_foo, your subsequent call
+        /// can include ending_before=obj_foo to fetch the previous page of the list.
+        /// </summary>
+        public string EndingBefore { get; set; }
+        
+        /// <summary>
+        /// Indicates paging parameters used for paging of results during lookup, including the size and locale.
+        /// </summary>
+        public PageParametersModel PageParameters { get; set; }
+
+    }
+}
