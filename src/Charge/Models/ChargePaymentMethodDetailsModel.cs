@@ -1,3 +1,5 @@
+using Bratalor.Stripe.Domain.Source.Models;
+
 namespace Bratalor.Stripe.Domain.Charge.Models
 {
 	/// <summary>
@@ -6,6 +8,6 @@ namespace Bratalor.Stripe.Domain.Charge.Models
 	public class ChargePaymentMethodDetailsModel
 	{
 		public string Type { get; set; }
-		public ChargePaymentMethodDetailsCardModel Card { get; set; }
+		public SourceCardModel Card { get; set; }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Bratalor.Stripe.Domain.Plan.Commands.Requests;
 using Bratalor.Stripe.Domain.Plan.Models;
 using Bratalor.Stripe.Domain.TaxRate.Commands.Requests;
 using Bratalor.Stripe.Domain.TaxRate.Models;

@@ -1,5 +1,4 @@
 using ZettaVision.CloudCore.Domain;
-using ZettaVision.CloudCore.Domain.Commands.ErrorCodes;
 using Bratalor.Stripe.Domain.TaxRate.Commands.Requests;
 
 namespace Bratalor.Stripe.Domain.TaxRate.Commands

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Bratalor.Stripe.Domain.Coupon.Models;
-using Bratalor.Stripe.Domain.Plan.Commands.Requests;
 using Bratalor.Stripe.Domain.Subscription.Models;
 using Bratalor.Stripe.Domain.TaxRate.Models;
 

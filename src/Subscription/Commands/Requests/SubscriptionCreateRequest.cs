@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using Bratalor.Stripe.Domain.Plan.Commands.Requests;
 using Bratalor.Stripe.Domain.Subscription.Models;
 using Bratalor.Stripe.Domain.TaxRate.Models;
 
