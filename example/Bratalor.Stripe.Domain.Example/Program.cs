@@ -58,7 +58,7 @@ namespace Bratalor.Stripe.Domain.Example
 
             var mapped = scheduleCommand.Request.Phases.Single();
             Console.WriteLine($"Schedule {scheduleCommand.Identifier.Id}: {mapped.StartDate:yyyy-MM-dd} to {mapped.EndDate:yyyy-MM-dd}, " +
-                $"{mapped.Iterations} iteration, tax rates {string.Join(",", mapped.DefaultTaxRateIds)}, " +
+                $"tax rates {string.Join(",", mapped.DefaultTaxRateIds)}, " +
                 $"trial {mapped.Trial} until {mapped.TrialEnd:yyyy-MM-dd}");
             foreach (var item in mapped.Items)
             {

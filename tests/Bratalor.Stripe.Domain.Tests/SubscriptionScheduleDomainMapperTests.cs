@@ -49,7 +49,7 @@ namespace Bratalor.Stripe.Domain.Tests
             Assert.Equal(new DateTime(2027, 1, 1), mapped.StartDate);
             Assert.Equal(new DateTime(2027, 6, 1), mapped.EndDate);
             Assert.Equal(30, mapped.InvoiceSettings.DaysUntilDue);
-            Assert.Equal(1, mapped.Iterations);
+            Assert.Null(mapped.Iterations);
             Assert.Equal("none", mapped.ProrationBehavior);
             Assert.True(mapped.Trial);
             Assert.Equal(new DateTime(2027, 1, 15), mapped.TrialEnd);

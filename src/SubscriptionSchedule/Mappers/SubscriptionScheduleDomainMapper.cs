@@ -28,7 +28,7 @@ namespace Bratalor.Stripe.Domain.SubscriptionSchedule.Mappers
                 DefaultTaxRateIds = phase.DefaultTaxRates?.Select(r => r.Id)?.ToList(),
                 EndDate = phase.EndDate,
                 InvoiceSettings = Map(phase.InvoiceSettings),
-                Iterations = 1,
+                Iterations = null,
                 Items = phase.Items?.Select(i => Map(i)),
                 ProrationBehavior = phase.ProrationBehavior,
                 StartDate = phase.StartDate,

@@ -21,6 +21,8 @@ namespace Bratalor.Stripe.Domain.Account.Commands.Requests
         [Required]
         public AccountCreateIndividualRequest Individual { get; set; }
 
+        public AccountCreateCapabilitiesRequest Capabilities { get; set; }
+
         public Dictionary<string, string> Metadata { get; set; }
 
         /// <summary>
