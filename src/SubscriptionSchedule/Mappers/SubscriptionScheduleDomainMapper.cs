@@ -25,7 +25,7 @@ namespace Bratalor.Stripe.Domain.SubscriptionSchedule.Mappers
                 CollectionMethod = phase.CollectionMethod,
                 CouponId = phase.CouponId,
                 DefaultPaymentMethodId = phase.DefaultPaymentMethodId,
-                DefaultTaxRateIds = phase.DefaultTaxRates?.Select(r => r.Id)?.ToList(),
+                DefaultTaxRateIds = phase.DefaultTaxRates?.Select(r => r.Id).ToList(),
                 EndDate = phase.EndDate,
                 InvoiceSettings = Map(phase.InvoiceSettings),
                 Iterations = null,
