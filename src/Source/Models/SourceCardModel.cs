@@ -39,8 +39,8 @@ namespace Bratalor.Stripe.Domain.Source.Models
         public string Last4 { get; set; }
 
         /// <summary>
-        /// Has no summary, unlike its siblings. It is kept as a plain string, and its values are
-        /// not checked here.
+        /// How the card number was tokenized, if it was. It is kept as a plain string, and its
+        /// values are not checked here.
         /// </summary>
         public string TokenizationMethod { get; set; }
         
